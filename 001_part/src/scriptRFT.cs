@@ -142,7 +142,7 @@ public class scriptRFT : MonoBehaviour
         }
 
         // If phase 1
-        if (levelActuel < 16 && levelActuel > -1)
+        else if (levelActuel < 16 && levelActuel > -1)
         {
             // The error is the distance of the rod's local z angle from 90, which counts as
             // upright; a rod at 95 or 85 both score 5. Local Euler z lies in 0 to 360, so this
@@ -212,7 +212,7 @@ public class scriptRFT : MonoBehaviour
         }
 
         // If phase 1
-        if (levelActuel < 16 && levelActuel > -1)
+        else if (levelActuel < 16 && levelActuel > -1)
         {
             float p = Mathf.Abs(rod.transform.localEulerAngles.z - 90);
             scores[levelActuel] = p;
