@@ -118,129 +118,127 @@ namespace Valve.VR
         /// <summary>/actions/default/in/InteractUI</summary>
         public static SteamVR_Action_Boolean default_InteractUI
         {
-            // Every action property reads through the SteamVR_Action type before calling GetCopy.
-            // Keep the same form when adding properties.
-            get { return ((SteamVR_Action)p_default_InteractUI).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_InteractUI.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/Teleport</summary>
         public static SteamVR_Action_Boolean default_Teleport
         {
-            get { return ((SteamVR_Action)p_default_Teleport).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_Teleport.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/GrabPinch</summary>
         public static SteamVR_Action_Boolean default_GrabPinch
         {
-            get { return ((SteamVR_Action)p_default_GrabPinch).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_GrabPinch.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/GrabGrip</summary>
         public static SteamVR_Action_Boolean default_GrabGrip
         {
-            get { return ((SteamVR_Action)p_default_GrabGrip).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_GrabGrip.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/Pose</summary>
         public static SteamVR_Action_Pose default_Pose
         {
-            get { return ((SteamVR_Action)p_default_Pose).GetCopy<SteamVR_Action_Pose>(); }
+            get { return p_default_Pose.GetCopy<SteamVR_Action_Pose>(); }
         }
         /// <summary>/actions/default/in/SkeletonLeftHand</summary>
         public static SteamVR_Action_Skeleton default_SkeletonLeftHand
         {
-            get { return ((SteamVR_Action)p_default_SkeletonLeftHand).GetCopy<SteamVR_Action_Skeleton>(); }
+            get { return p_default_SkeletonLeftHand.GetCopy<SteamVR_Action_Skeleton>(); }
         }
         /// <summary>/actions/default/in/SkeletonRightHand</summary>
         public static SteamVR_Action_Skeleton default_SkeletonRightHand
         {
-            get { return ((SteamVR_Action)p_default_SkeletonRightHand).GetCopy<SteamVR_Action_Skeleton>(); }
+            get { return p_default_SkeletonRightHand.GetCopy<SteamVR_Action_Skeleton>(); }
         }
         /// <summary>/actions/default/in/Squeeze</summary>
         public static SteamVR_Action_Single default_Squeeze
         {
-            get { return ((SteamVR_Action)p_default_Squeeze).GetCopy<SteamVR_Action_Single>(); }
+            get { return p_default_Squeeze.GetCopy<SteamVR_Action_Single>(); }
         }
         /// <summary>/actions/default/in/HeadsetOnHead</summary>
         public static SteamVR_Action_Boolean default_HeadsetOnHead
         {
-            get { return ((SteamVR_Action)p_default_HeadsetOnHead).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_HeadsetOnHead.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/SnapTurnLeft</summary>
         public static SteamVR_Action_Boolean default_SnapTurnLeft
         {
-            get { return ((SteamVR_Action)p_default_SnapTurnLeft).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_SnapTurnLeft.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/SnapTurnRight</summary>
         public static SteamVR_Action_Boolean default_SnapTurnRight
         {
-            get { return ((SteamVR_Action)p_default_SnapTurnRight).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_SnapTurnRight.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/Trigger</summary>
         public static SteamVR_Action_Boolean default_Trigger
         {
-            get { return ((SteamVR_Action)p_default_Trigger).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_Trigger.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/Left</summary>
         public static SteamVR_Action_Boolean default_Left
         {
-            get { return ((SteamVR_Action)p_default_Left).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_Left.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/in/Right</summary>
         public static SteamVR_Action_Boolean default_Right
         {
-            get { return ((SteamVR_Action)p_default_Right).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_default_Right.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/default/out/Haptic</summary>
         public static SteamVR_Action_Vibration default_Haptic
         {
-            get { return ((SteamVR_Action)p_default_Haptic).GetCopy<SteamVR_Action_Vibration>(); }
+            get { return p_default_Haptic.GetCopy<SteamVR_Action_Vibration>(); }
         }
         /// <summary>/actions/platformer/in/Move</summary>
         public static SteamVR_Action_Vector2 platformer_Move
         {
-            get { return ((SteamVR_Action)p_platformer_Move).GetCopy<SteamVR_Action_Vector2>(); }
+            get { return p_platformer_Move.GetCopy<SteamVR_Action_Vector2>(); }
         }
         /// <summary>/actions/platformer/in/Jump</summary>
         public static SteamVR_Action_Boolean platformer_Jump
         {
-            get { return ((SteamVR_Action)p_platformer_Jump).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_platformer_Jump.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/buggy/in/Steering</summary>
         public static SteamVR_Action_Vector2 buggy_Steering
         {
-            get { return ((SteamVR_Action)p_buggy_Steering).GetCopy<SteamVR_Action_Vector2>(); }
+            get { return p_buggy_Steering.GetCopy<SteamVR_Action_Vector2>(); }
         }
         /// <summary>/actions/buggy/in/Throttle</summary>
         public static SteamVR_Action_Single buggy_Throttle
         {
-            get { return ((SteamVR_Action)p_buggy_Throttle).GetCopy<SteamVR_Action_Single>(); }
+            get { return p_buggy_Throttle.GetCopy<SteamVR_Action_Single>(); }
         }
         /// <summary>/actions/buggy/in/Brake</summary>
         public static SteamVR_Action_Boolean buggy_Brake
         {
-            get { return ((SteamVR_Action)p_buggy_Brake).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_buggy_Brake.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/buggy/in/Reset</summary>
         public static SteamVR_Action_Boolean buggy_Reset
         {
-            get { return ((SteamVR_Action)p_buggy_Reset).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_buggy_Reset.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/mixedreality/in/ExternalCamera</summary>
         public static SteamVR_Action_Pose mixedreality_ExternalCamera
         {
-            get { return ((SteamVR_Action)p_mixedreality_ExternalCamera).GetCopy<SteamVR_Action_Pose>(); }
+            get { return p_mixedreality_ExternalCamera.GetCopy<SteamVR_Action_Pose>(); }
         }
         /// <summary>/actions/RFT/in/Trigger</summary>
         public static SteamVR_Action_Boolean rFT_Trigger
         {
-            get { return ((SteamVR_Action)p_rFT_Trigger).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_rFT_Trigger.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/RFT/in/Button</summary>
         public static SteamVR_Action_Boolean rFT_Button
         {
-            get { return ((SteamVR_Action)p_rFT_Button).GetCopy<SteamVR_Action_Boolean>(); }
+            get { return p_rFT_Button.GetCopy<SteamVR_Action_Boolean>(); }
         }
         /// <summary>/actions/RFT/in/touch</summary>
         public static SteamVR_Action_Single rFT_touch
         {
-            get { return ((SteamVR_Action)p_rFT_touch).GetCopy<SteamVR_Action_Single>(); }
+            get { return p_rFT_touch.GetCopy<SteamVR_Action_Single>(); }
         }
 
         /// <summary>
