@@ -147,9 +147,9 @@ public class scriptRFT : MonoBehaviour
             // The error is the distance of the rod's local z angle from 90, which counts as
             // upright; a rod at 95 or 85 both score 5. Local Euler z lies in 0 to 360, so this
             // relies on the rod staying near 90.
-            float p = Mathf.Abs(rod.transform.localEulerAngles.z - 90);
-            scores[levelActuel] = p;
-            sumAbsolute += p;
+            float error = Mathf.Abs(rod.transform.localEulerAngles.z - 90);
+            scores[levelActuel] = error;
+            sumAbsolute += error;
             nextLvl();
         }
 
@@ -214,9 +214,9 @@ public class scriptRFT : MonoBehaviour
         // If phase 1
         else if (levelActuel < 16 && levelActuel > -1)
         {
-            float p = Mathf.Abs(rod.transform.localEulerAngles.z - 90);
-            scores[levelActuel] = p;
-            sumAbsolute += p;
+            float error = Mathf.Abs(rod.transform.localEulerAngles.z - 90);
+            scores[levelActuel] = error;
+            sumAbsolute += error;
             nextLvl();
         }
     }
@@ -271,7 +271,7 @@ public class scriptRFT : MonoBehaviour
 
 
         // log file name
-        string dirpath = Application.dataPath + @"/../resultsRFT.csv";
+        string filePath = Application.dataPath + @"/../resultsRFT.csv";
 
         // local time
         string localFormatted = DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss");
@@ -294,7 +294,7 @@ public class scriptRFT : MonoBehaviour
         Final += "\n";
 
         // The file is created if missing, and each run adds one line.
-        File.AppendAllText(dirpath, Final);
+        File.AppendAllText(filePath, Final);
 
         Application.Quit();
     }
