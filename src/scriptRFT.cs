@@ -121,7 +121,7 @@ public class scriptRFT : MonoBehaviour
     {
         // The code is read when the button is pressed, and an empty entry is kept as an empty
         // code.
-        codeParticipant = textParticipant.text.ToString();
+        codeParticipant = textParticipant.text;
         tutoriel.SetActive(true);
         sceneIntro.SetActive(false);
     }
